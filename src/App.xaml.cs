@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace LorleDor
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,67 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace LorleDor
+{
+    /// <summary>
+    /// Логика взаимодействия для MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+
+
+        public enum pages { login,};
+
+
+        public MainWindow()
+        {
+            InitializeComponent();
+            // The query runs in the constructor, so a failed connection or query throws before the
+            // window appears.
+            DgUser.ItemsSource = Select("SELECT * FROM [dbo].[Client]").DefaultView;
+        }
+
+
+        private  void OpenPage(pages pages)
+        {
+            // The only pages value is login, and that branch is empty, so the call does nothing.
+            if (pages == pages.login)
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Every call opens a new connection and returns all rows of the given query; the
+        /// connection stays open after returning.
+        /// </summary>
+        public DataTable Select(string selectSQL)
+        {
+            DataTable resTable = new DataTable("dataBase");
+
+            var connection = new SqlConnection("server=salon-db.example;Trusted_Connection=Yes;DataBase=beauty_salon;");
+            connection.Open();
+
+            var dbCommand = connection.CreateCommand();
+            dbCommand.CommandText = selectSQL;
+
+            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(dbCommand);
+
+            sqlDataAdapter.Fill(resTable);
+            sqlDataAdapter.Update(resTable);
+
+            return resTable;
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            // Every click builds a new Service window, which reloads all service rows from the
+            // database.
+            Service service = new Service();
+            service.Show();
+        }
+    }
+   
+}
