@@ -21,15 +21,15 @@ namespace LorleDor
             // The query runs in the constructor, so a failed connection or query throws before the
             // window appears.
             DgUser.ItemsSource = Select("SELECT * FROM [dbo].[Client]").DefaultView;
+            OpenPage(pages.login);
         }
 
 
         private  void OpenPage(pages pages)
         {
-            // The only pages value is login, and that branch is empty, so the call does nothing.
             if (pages == pages.login)
             {
-
+                MainFrame.Navigate(new login(this));
             }
         }
 
@@ -37,7 +37,7 @@ namespace LorleDor
         /// Every call opens a new connection and returns all rows of the given query; the
         /// connection stays open after returning.
         /// </summary>
-        public DataTable Select(string selectSQL)
+        public DataTable Select(string selectSQL, params SqlParameter[] parameters)
         {
             DataTable resTable = new DataTable("dataBase");
 
@@ -46,6 +46,7 @@ namespace LorleDor
 
             var dbCommand = connection.CreateCommand();
             dbCommand.CommandText = selectSQL;
+            dbCommand.Parameters.AddRange(parameters);
 
             SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(dbCommand);
 

@@ -20,3 +20,12 @@ CREATE TABLE [dbo].[Service]
     [Cost] DECIMAL(10, 2) NOT NULL
 );
 GO
+
+CREATE TABLE [dbo].[User]
+(
+    [ID] INT IDENTITY(1,1) PRIMARY KEY,
+    [Login] NVARCHAR(50) NOT NULL,
+    [Password] NVARCHAR(50) NOT NULL,
+    [Code] NVARCHAR(50) NOT NULL
+);
+GO

@@ -1,3 +1,4 @@
+using System.Data.SqlClient;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -9,21 +10,23 @@ namespace LorleDor
     public partial class login : Page
     {
         MainWindow mainWindow;
-        /// <summary>
-        /// The page keeps the window it was handed; nothing in this page uses it yet.
-        /// </summary>
         public login(MainWindow _mainWindow)
         {
             InitializeComponent();
             mainWindow = _mainWindow;
         }
 
-        /// <summary>
-        /// Bound to the Войти button in the page markup; clicking does nothing.
-        /// </summary>
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-
+            if (mainWindow.Select("SELECT * FROM [dbo].[User] WHERE [Login] = @login AND [Password] = @password AND [Code] = @code",
+                new SqlParameter("@login", tLogin.Text), new SqlParameter("@password", password.Password), new SqlParameter("@code", cod_adm.Text)).Rows.Count > 0)
+            {
+                mainWindow.MainFrame.Visibility = Visibility.Collapsed;
+            }
+            else
+            {
+                MessageBox.Show("Неверный логин, пароль или код");
+            }
         }
     }
 }
