@@ -35,23 +35,25 @@ namespace LorleDor
 
         /// <summary>
         /// Every call opens a new connection and returns all rows of the given query; the
-        /// connection stays open after returning.
+        /// connection is closed before returning.
         /// </summary>
         public DataTable Select(string selectSQL, params SqlParameter[] parameters)
         {
             DataTable resTable = new DataTable("dataBase");
 
-            var connection = new SqlConnection("server=salon-db.example;Trusted_Connection=Yes;DataBase=beauty_salon;");
-            connection.Open();
+            using (var connection = new SqlConnection("server=salon-db.example;Trusted_Connection=Yes;DataBase=beauty_salon;"))
+            {
+                connection.Open();
 
-            var dbCommand = connection.CreateCommand();
-            dbCommand.CommandText = selectSQL;
-            dbCommand.Parameters.AddRange(parameters);
+                var dbCommand = connection.CreateCommand();
+                dbCommand.CommandText = selectSQL;
+                dbCommand.Parameters.AddRange(parameters);
 
-            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(dbCommand);
+                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(dbCommand);
 
-            sqlDataAdapter.Fill(resTable);
-            sqlDataAdapter.Update(resTable);
+                sqlDataAdapter.Fill(resTable);
+                sqlDataAdapter.Update(resTable);
+            }
 
             return resTable;
         }

@@ -18,19 +18,21 @@ namespace LorleDor
         {
             DataTable resTable = new DataTable("dataBase");
 
-            var connection = new SqlConnection("server=salon-db.example;Trusted_Connection=Yes;DataBase=beauty_salon;");
-            connection.Open();
+            using (var connection = new SqlConnection("server=salon-db.example;Trusted_Connection=Yes;DataBase=beauty_salon;"))
+            {
+                connection.Open();
 
-            var dbCommand = connection.CreateCommand();
-            dbCommand.CommandText = selectSQL;
+                var dbCommand = connection.CreateCommand();
+                dbCommand.CommandText = selectSQL;
 
-            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(dbCommand);
+                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(dbCommand);
 
-            // Fill adds one row per record returned; an empty result leaves the table with columns
-            // only.
-            sqlDataAdapter.Fill(resTable);
-            // Update runs right after Fill, so the table holds no changed rows for it to send.
-            sqlDataAdapter.Update(resTable);
+                // Fill adds one row per record returned; an empty result leaves the table with columns
+                // only.
+                sqlDataAdapter.Fill(resTable);
+                // Update runs right after Fill, so the table holds no changed rows for it to send.
+                sqlDataAdapter.Update(resTable);
+            }
 
             return resTable;
         }
